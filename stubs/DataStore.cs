@@ -303,13 +303,10 @@ namespace GeneXus.Data.NTier.ADO
                         GxErrorMask errMask ,
                         Object[] parmDefs )
       {
-         Name = name;
          Locks = updLock.IsMatch( stmt);
          Statement = fast.Replace( updLock.Replace( stmt, ""), "");
          ParmNames = Array.ConvertAll( parmDefs, p => (string)((Object[])p)[0]);
       }
-
-      public string Name { get; }
 
       /// <summary>
       /// The statement without the hints that SQLite cannot parse.
