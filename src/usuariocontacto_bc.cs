@@ -1045,6 +1045,11 @@ namespace GeneXus.Programs {
             {
                site.UpdateDirties(bcUsuarioContacto);
                site.Save();
+               if ( sdt.Errors() == 0 )
+               {
+                  // The saved row, its snapshot and mode come back, so a later Save updates it.
+                  RowToVars74( site, 1) ;
+               }
             }
             // The inner instance's messages and error state replace this object's, so Update()
             // reports what the inner save produced.
